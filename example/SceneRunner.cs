@@ -57,10 +57,13 @@ public static class SceneRunner
 		}
 		for (int level = 1; level <= 20; level++)
 		{
-			Type unlocker = typeof (MenuLevelLock).Assembly.GetType ("Level" + level + "_Unlocker");
-			if (scene == LevelSceneName (level) && unlocker != null)
+			if (scene == LevelSceneName (level))
 			{
-				new GameObject ("trigger").AddComponent (unlocker);
+				Type unlocker = typeof (MenuLevelLock).Assembly.GetType ("Level" + level + "_Unlocker");
+				if (unlocker != null)
+				{
+					new GameObject ("trigger").AddComponent (unlocker);
+				}
 			}
 		}
 		CallAll ("Main", new object[0]);

@@ -60,9 +60,13 @@ namespace UnityEngine
 			}
 			foreach (GameObject sceneObject in Application.sceneObjects)
 			{
+				if (!sceneObject.active)
+				{
+					continue;
+				}
 				foreach (Collider collider in sceneObject.GetComponents<Collider> ())
 				{
-					if (sceneObject.active && collider.Covers (ray.origin))
+					if (collider.Covers (ray.origin))
 					{
 						hit.collider = collider;
 						return true;
