@@ -10,8 +10,6 @@ using UnityEngine;
 /// </summary>
 public static class SceneRunner
 {
-	private static GUITexture[] unlockedIcons = new GUITexture[21];
-
 	public static string LevelSceneName (int level)
 	{
 		string suffix = "th";
@@ -90,14 +88,8 @@ public static class SceneRunner
 	{
 		Input.mousePosition = StageCentre (stage);
 		Input.buttonDown = 0;
-		try
-		{
-			Frame ();
-		}
-		finally
-		{
-			Input.buttonDown = -1;
-		}
+		Frame ();
+		Input.buttonDown = -1;
 	}
 
 	/// <summary>
@@ -112,14 +104,24 @@ public static class SceneRunner
 	}
 
 	/// <summary>
+	/// The menu scene's script: its object is the first that the scene builds.
+	/// </summary>
+	public static MenuLevelLock Menu ()
+	{
+		return Application.sceneObjects[0].GetComponents<MenuLevelLock> ()[0];
+	}
+
+	/// <summary>
 	/// Each stage's state as the menu's icons show it: "1:open 2:locked ...".
 	/// </summary>
 	public static string MenuLine ()
 	{
+		MenuLevelLock menu = Menu ();
 		List<string> states = new List<string> ();
 		for (int stage = 1; stage <= 20; stage++)
 		{
-			states.Add (stage + ":" + (unlockedIcons[stage].enabled ? "open" : "locked"));
+			GUITexture unlocked = (GUITexture) typeof (MenuLevelLock).GetField ("level" + stage + "Unlocked").GetValue (menu);
+			states.Add (stage + ":" + (unlocked.enabled ? "open" : "locked"));
 		}
 		return string.Join (" ", states);
 	}
@@ -132,7 +134,7 @@ public static class SceneRunner
 		MenuLevelLock menu = new GameObject ("menu").AddComponent<MenuLevelLock> ();
 		for (int stage = 1; stage <= 20; stage++)
 		{
-			unlockedIcons[stage] = new GameObject ("level" + stage + "Unlocked").AddComponent<GUITexture> ();
+			GUITexture unlocked = new GameObject ("level" + stage + "Unlocked").AddComponent<GUITexture> ();
 			GUITexture locked = new GameObject ("level" + stage + "Locked").AddComponent<GUITexture> ();
 			GameObject colliderObject = new GameObject ("level" + stage + "Collider");
 			Collider collider = colliderObject.AddComponent<Collider> ();
@@ -141,7 +143,7 @@ public static class SceneRunner
 			collider.screenY = centre.y - 50;
 			collider.screenWidth = 100;
 			collider.screenHeight = 100;
-			typeof (MenuLevelLock).GetField ("level" + stage + "Unlocked").SetValue (menu, unlockedIcons[stage]);
+			typeof (MenuLevelLock).GetField ("level" + stage + "Unlocked").SetValue (menu, unlocked);
 			typeof (MenuLevelLock).GetField ("level" + stage + "Locked").SetValue (menu, locked);
 			typeof (MenuLevelLock).GetField ("level" + stage + "Collider").SetValue (menu, colliderObject);
 		}

@@ -19,11 +19,6 @@ public class JobTests
 		return (" " + SceneRunner.MenuLine () + " ").Contains (" " + stage + ":open ");
 	}
 
-	private static MenuLevelLock Menu ()
-	{
-		return Application.sceneObjects[0].GetComponents<MenuLevelLock> ()[0];
-	}
-
 	[Fact]
 	public void ResetWipesSavedLevels ()
 	{
@@ -47,7 +42,7 @@ public class JobTests
 	{
 		SceneRunner.Load ("menu");
 		Assert.StartsWith ("1:open 2:locked ", SceneRunner.MenuLine ());
-		Assert.False (Menu ().level2Collider.active);
+		Assert.False (SceneRunner.Menu ().level2Collider.active);
 
 		PlayerPrefs.SetInt ("SavedLevel1", 1);
 		PlayerPrefs.SetInt ("SavedLevel3", 3);
@@ -55,19 +50,19 @@ public class JobTests
 		Assert.True (Open (2));
 		Assert.False (Open (3));
 		Assert.True (Open (4));
-		Assert.True (Menu ().level4Collider.active);
+		Assert.True (SceneRunner.Menu ().level4Collider.active);
 	}
 
 	[Fact]
 	public void OtherSavedValueKeepsThePreviousFrame ()
 	{
 		SceneRunner.Load ("menu");
-		Menu ().levelReached3 = 7;
+		SceneRunner.Menu ().levelReached3 = 7;
 		SceneRunner.Frame ();
 		Assert.False (Open (4));
-		Menu ().levelReached3 = 3;
+		SceneRunner.Menu ().levelReached3 = 3;
 		SceneRunner.Frame ();
-		Menu ().levelReached3 = 7;
+		SceneRunner.Menu ().levelReached3 = 7;
 		SceneRunner.Frame ();
 		Assert.True (Open (4));
 	}

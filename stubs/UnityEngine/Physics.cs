@@ -49,15 +49,11 @@ namespace UnityEngine
 	{
 		/// <summary>
 		/// Hits the first collider of the current scene under the ray whose object is active. Colliders
-		/// lie on the screen plane, at distance 0, so any maxDistance that is not negative reaches them.
+		/// lie on the screen plane, at distance 0, so any maxDistance reaches them.
 		/// </summary>
 		public static bool Raycast (Ray ray, out RaycastHit hit, float maxDistance)
 		{
 			hit = new RaycastHit ();
-			if (maxDistance < 0)
-			{
-				return false;
-			}
 			foreach (GameObject sceneObject in Application.sceneObjects)
 			{
 				if (!sceneObject.active)
