@@ -37,8 +37,8 @@ public static class SceneRunner
 	}
 
 	/// <summary>
-	/// Unloads the current scene, builds the named one, calls Main and then Start on its scripts and
-	/// runs one frame.
+	/// Unloads the current scene, builds the named one, calls Start on its scripts and runs one frame.
+	/// The engine calls no Main on a C# script.
 	/// </summary>
 	public static void Load (string scene)
 	{
@@ -64,7 +64,6 @@ public static class SceneRunner
 				}
 			}
 		}
-		CallAll ("Main", new object[0]);
 		CallAll ("Start", new object[0]);
 		Frame ();
 	}

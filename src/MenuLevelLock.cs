@@ -496,6 +496,14 @@ public class MenuLevelLock : MonoBehaviour
 	}
 	
 	/// <summary>
+	/// The engine calls Start, not Main, on a C# script, before the first Update.
+	/// </summary>
+	public void Start ()
+	{
+		Main ();
+	}
+	
+	/// <summary>
 	/// Copies saved progress into the fields that Update reads. GetInt returns 0 for any key that
 	/// was never set, and 0 means locked. Nothing shown writes SavedLevel1, SavedLevel2 or
 	/// SavedLevel10 through SavedLevel20.
