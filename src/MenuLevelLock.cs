@@ -505,8 +505,7 @@ public class MenuLevelLock : MonoBehaviour
 	
 	/// <summary>
 	/// Copies saved progress into the fields that Update reads. GetInt returns 0 for any key that
-	/// was never set, and 0 means locked. Nothing shown writes SavedLevel1, SavedLevel2 or
-	/// SavedLevel10 through SavedLevel20.
+	/// was never set, and 0 means locked. Nothing shown writes SavedLevel10 through SavedLevel16.
 	/// </summary>
 	public void Main ()
 	{
